@@ -7,7 +7,7 @@ using pbr = global::Google.Protobuf.Reflection;
 using scg = global::System.Collections.Generic;
 namespace Vector.Networkinterfaces.ConfigData.Ieee1588 {
 
-  /// <summary>Holder for reflection information generated from Ieee1588.proto</summary>
+  /// <summary>Holder for reflection information generated from ieee1588.proto</summary>
   public static class Ieee1588Reflection {
 
     #region Descriptor
