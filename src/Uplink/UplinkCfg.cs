@@ -9,7 +9,7 @@ namespace Vector.Networkinterfaces.ConfigData.Uplink {
 
   #region Enums
   /// <summary>
-  //// Defines the IP lookup method
+  /// / Defines the IP lookup method
   /// </summary>
   public enum IPLookupMethod {
     /// <summary>
